@@ -7,7 +7,7 @@ namespace Chapter07_02
         static void Main(string[] args)
         {
             int[] index;     
-            index = CharPositions.method("hello", 'l');
+            index = CharPositions.FindAll("hello", 'l');
             // Отображаем найденные позиции
             for (int i = 0; i < index.Length; i++) Console.Write(index[i] + " ");
             Console.ReadLine();
@@ -21,7 +21,7 @@ namespace Chapter07_02
     {
         // Находим позиции символа в строке и возвращаем результат
         // в виде массива int
-        public static int[] method(string str, char ch)
+        public static int[] FindAll(string str, char ch)
         {
             int colVo = 0;         // количество вхождений
             // Считаем количество вхождений

@@ -17,9 +17,9 @@ namespace Chapter07_02
         }
 
         [Fact]
-        public void MethodReturnsEmptyArrayWhenCharIsMissing()
+        public void FindAllReturnsEmptyArrayWhenCharIsMissing()
         {
-            Assert.Empty(CharPositions.method("hello", 'z'));
+            Assert.Empty(CharPositions.FindAll("hello", 'z'));
         }
     }
 }
